@@ -8,8 +8,11 @@ using HarmonyLib;
 
 namespace DalbeTia.PBYA_Catalina
 {
+    [BepInPlugin("DalbeTia.PBYA_Catalina", "PBYA_Catalina", "1.0.0")]
     public partial class PBYA_CatalinaPlugin : BaseUnityPlugin
     {
+        public static string BasePath;
+        public static new ManualLogSource Logger;
         public PBYA_CatalinaPlugin()
         {
         }
